@@ -18,12 +18,11 @@ namespace Sirenix.Serialization
         [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 359447, XrefRangeEnd = 359450, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe Vector2IntFormatter() : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<Vector2IntFormatter>.NativeClassPtr))
         {
-            nint res;
             nint exc = default;
             void** args = null;
             // Allocation above only reserves the native object; this call runs its parameterless
             // native constructor on it, with no arguments.
-            res = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Vector2IntFormatter.NativeMethodInfoPtr__ctor_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Vector2IntFormatter.NativeMethodInfoPtr__ctor_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             // Rethrows a native exception from the constructor as a managed one instead of leaving
             // a half-built object unnoticed.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -69,14 +68,13 @@ namespace Sirenix.Serialization
             {
                 nint ptr;
                 UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(Vector2IntFormatter.NativeFieldInfoPtr_Serializer, &ptr);
-                nint singletonPtr1 = ptr;
                 Serializer<int> result;
                 // A zero pointer means the native field is unset, so null is returned rather than
                 // a wrapper around nothing.
-                if (singletonPtr1 == 0)
+                if (ptr == 0)
                     result = null;
                 else
-                    result = new Serializer<int>(singletonPtr1);
+                    result = new Serializer<int>(ptr);
                 return result;
             }
             set

@@ -18,12 +18,11 @@ namespace Sirenix.Serialization
         [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 359463, XrefRangeEnd = 359466, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe Vector3IntFormatter() : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<Vector3IntFormatter>.NativeClassPtr))
         {
-            nint res;
             nint exc = default;
             void** args = null;
             // Runs the native parameterless constructor on the object just allocated by
             // il2cpp_object_new.
-            res = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Vector3IntFormatter.NativeMethodInfoPtr__ctor_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Vector3IntFormatter.NativeMethodInfoPtr__ctor_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
             // Turns any native exception from construction into a managed throw.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -69,13 +68,12 @@ namespace Sirenix.Serialization
             {
                 nint ptr;
                 UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(Vector3IntFormatter.NativeFieldInfoPtr_Serializer, &ptr);
-                nint singletonPtr1 = ptr;
                 Serializer<int> result;
                 // Zero means no native serializer is assigned, so the getter yields null.
-                if (singletonPtr1 == 0)
+                if (ptr == 0)
                     result = null;
                 else
-                    result = new Serializer<int>(singletonPtr1);
+                    result = new Serializer<int>(ptr);
                 return result;
             }
             set
