@@ -1,4 +1,4 @@
-#pragma warning disable CS0618 // Il2CppType is marked obsolete by the generator, yet it is one of the jobs.
+#pragma warning disable CS0618 // Il2CppType is marked obsolete by the generator, yet callers still read it.
 using System.Linq;
 using Sirenix.Serialization;
 using Xunit;
